@@ -1,0 +1,9 @@
+namespace KCommon
+{
+   /// <summary>
+   /// Has no members, so an instance offers nothing to call or store.
+   /// </summary>
+   public class CommonHelper
+    {
+    }
+}
